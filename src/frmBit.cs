@@ -1,0 +1,208 @@
+using System;
+using System.Windows.Forms;
+
+namespace Config
+{
+    public partial class frmBit : Form
+    {
+        /// <summary>
+        /// The designer starts all sixteen boxes checked and txt_IO_Value at 65535. txt_Count
+        /// starts at 0 and stays there until a box changes, because no recompute runs on load.
+        /// </summary>
+        public frmBit()
+        {
+            InitializeComponent();
+        }
+
+       
+
+        /// <summary>
+        /// 勾选改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void BitCheckChange(object sender, EventArgs e)
+        {
+            // v collects lines 1-8 as the low byte, wv collects lines 9-16 before the shift, and
+            // wc counts the checked boxes. Every call starts from zero and recounts all sixteen
+            // boxes, so the displayed value never depends on which box fired the event.
+            uint v = 0;
+            uint wv = 0;
+            uint wi = 0;
+            uint wc = 0;
+            if (this.cbk_IO_Line1.Checked)
+            {
+                // Each Tag is parsed as a UInt16 on every change, so a non-numeric or negative Tag
+                // throws here. The high/low byte split relies on each group's Tags summing to at
+                // most 255.
+                v = v + Convert.ToUInt16(this.cbk_IO_Line1.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line2.Checked)
+            {
+                v = v + Convert.ToUInt16(this.cbk_IO_Line2.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line3.Checked)
+            {
+                v = v + Convert.ToUInt16(this.cbk_IO_Line3.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line4.Checked)
+            {
+                v = v + Convert.ToUInt16(this.cbk_IO_Line4.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line5.Checked)
+            {
+                v = v + Convert.ToUInt16(this.cbk_IO_Line5.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line6.Checked)
+            {
+                v = v + Convert.ToUInt16(this.cbk_IO_Line6.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line7.Checked)
+            {
+                v = v + Convert.ToUInt16(this.cbk_IO_Line7.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line8.Checked)
+            {
+                v = v + Convert.ToUInt16(this.cbk_IO_Line8.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line9.Checked)
+            {
+                wv = wv + Convert.ToUInt16(this.cbk_IO_Line9.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line10.Checked)
+            {
+                wv = wv + Convert.ToUInt16(this.cbk_IO_Line10.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line11.Checked)
+            {
+                wv = wv + Convert.ToUInt16(this.cbk_IO_Line11.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line12.Checked)
+            {
+                wv = wv + Convert.ToUInt16(this.cbk_IO_Line12.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line13.Checked)
+            {
+                wv = wv + Convert.ToUInt16(this.cbk_IO_Line13.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line14.Checked)
+            {
+                wv = wv + Convert.ToUInt16(this.cbk_IO_Line14.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line15.Checked)
+            {
+                wv = wv + Convert.ToUInt16(this.cbk_IO_Line15.Tag);
+                wc++;
+            }
+            if (this.cbk_IO_Line16.Checked)
+            {
+                wv = wv + Convert.ToUInt16(this.cbk_IO_Line16.Tag);
+                wc++;
+            }
+            // Lines 9-16 carry the same Tags as lines 1-8 (1, 2, 4 … 128), so wv is shifted into
+            // the high byte here. With only line 1 and line 9 checked, wi = (1 << 8) + 1 = 257.
+            wi = (wv << 8) + v;
+            
+                
+            // The mask is shown in decimal. All checked gives 65535 and none checked gives 0 with
+            // a count of 0.
+            this.txt_IO_Value.Text =  wi.ToString();
+            this.txt_Count.Text = wc.ToString() ;
+        }
+        /// <summary>
+        /// 选择全部
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btn_IO_SelAll_Click(object sender, EventArgs e)
+        {
+            CheckAll();
+        }
+
+        /// <summary>
+        /// 选择所有
+        /// </summary>
+        public void CheckAll()
+        {
+            this.cbk_IO_Line1.Checked = true;
+            this.cbk_IO_Line2.Checked = true;
+            this.cbk_IO_Line3.Checked = true;
+            this.cbk_IO_Line4.Checked = true;
+            this.cbk_IO_Line5.Checked = true;
+            this.cbk_IO_Line6.Checked = true;
+            this.cbk_IO_Line7.Checked = true;
+            this.cbk_IO_Line8.Checked = true;
+            this.cbk_IO_Line9.Checked = true;
+            this.cbk_IO_Line10.Checked = true;
+            this.cbk_IO_Line11.Checked = true;
+            this.cbk_IO_Line12.Checked = true;
+            this.cbk_IO_Line13.Checked = true;
+            this.cbk_IO_Line14.Checked = true;
+            this.cbk_IO_Line15.Checked = true;
+            this.cbk_IO_Line16.Checked = true;
+        }
+        /// <summary>
+        /// This clears every line. Each changed box raises BitCheckChange, so the value and count
+        /// end at 0.
+        /// </summary>
+        public void UNCheckAll()
+        {
+            this.cbk_IO_Line1.Checked = false;
+            this.cbk_IO_Line2.Checked = false;
+            this.cbk_IO_Line3.Checked = false;
+            this.cbk_IO_Line4.Checked = false;
+            this.cbk_IO_Line5.Checked = false;
+            this.cbk_IO_Line6.Checked = false;
+            this.cbk_IO_Line7.Checked = false;
+            this.cbk_IO_Line8.Checked = false;
+            this.cbk_IO_Line9.Checked = false;
+            this.cbk_IO_Line10.Checked = false;
+            this.cbk_IO_Line11.Checked = false;
+            this.cbk_IO_Line12.Checked = false;
+            this.cbk_IO_Line13.Checked = false;
+            this.cbk_IO_Line14.Checked = false;
+            this.cbk_IO_Line15.Checked = false;
+            this.cbk_IO_Line16.Checked = false;
+        }
+        /// <summary>
+        /// 反选
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btn_IO_InvertSel_Click(object sender, EventArgs e)
+        {
+            this.cbk_IO_Line1.Checked = !this.cbk_IO_Line1.Checked;
+            this.cbk_IO_Line2.Checked = !this.cbk_IO_Line2.Checked;
+            this.cbk_IO_Line3.Checked = !this.cbk_IO_Line3.Checked;
+            this.cbk_IO_Line4.Checked = !this.cbk_IO_Line4.Checked;
+            this.cbk_IO_Line5.Checked = !this.cbk_IO_Line5.Checked;
+            this.cbk_IO_Line6.Checked = !this.cbk_IO_Line6.Checked;
+            this.cbk_IO_Line7.Checked = !this.cbk_IO_Line7.Checked;
+            this.cbk_IO_Line8.Checked = !this.cbk_IO_Line8.Checked;
+            this.cbk_IO_Line9.Checked = !this.cbk_IO_Line9.Checked;
+            this.cbk_IO_Line10.Checked = !this.cbk_IO_Line10.Checked;
+            this.cbk_IO_Line11.Checked = !this.cbk_IO_Line11.Checked;
+            this.cbk_IO_Line12.Checked = !this.cbk_IO_Line12.Checked;
+            this.cbk_IO_Line13.Checked = !this.cbk_IO_Line13.Checked;
+            this.cbk_IO_Line14.Checked = !this.cbk_IO_Line14.Checked;
+            this.cbk_IO_Line15.Checked = !this.cbk_IO_Line15.Checked;
+            this.cbk_IO_Line16.Checked = !this.cbk_IO_Line16.Checked;
+        }
+
+        
+    }
+}
