@@ -131,7 +131,7 @@ namespace Config
             this.txt_Count.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txt_Count.Size = new System.Drawing.Size(57, 21);
             this.txt_Count.TabIndex = 58;
-            this.txt_Count.Text = "0";
+            this.txt_Count.Text = "16";
             // 
             // cbk_IO_Line13
             // 

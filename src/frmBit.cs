@@ -6,8 +6,8 @@ namespace Config
     public partial class frmBit : Form
     {
         /// <summary>
-        /// The designer starts all sixteen boxes checked and txt_IO_Value at 65535. txt_Count
-        /// starts at 0 and stays there until a box changes, because no recompute runs on load.
+        /// The designer starts all sixteen boxes checked, txt_IO_Value at 65535 and txt_Count
+        /// at 16.
         /// </summary>
         public frmBit()
         {

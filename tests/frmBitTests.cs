@@ -17,6 +17,20 @@ namespace Config.Tests
         }
 
         [Fact]
+        public void NewDialogShowsAllSixteenLinesTicked()
+        {
+            using (frmBit form = new frmBit())
+            {
+                for (int line = 1; line <= 16; line++)
+                {
+                    Assert.True(Find<CheckBox>(form, "cbk_IO_Line" + line).Checked);
+                }
+                Assert.Equal("65535", form.txt_IO_Value.Text);
+                Assert.Equal("16", form.txt_Count.Text);
+            }
+        }
+
+        [Fact]
         public void TickingAndUntickingRecomputesValueAndCount()
         {
             using (frmBit form = new frmBit())
