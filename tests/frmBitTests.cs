@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Config;
 using Xunit;
 
 namespace Config.Tests
@@ -11,9 +10,9 @@ namespace Config.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        private static void Tick(Form form, int line, bool value)
+        private static CheckBox Line(Form form, int line)
         {
-            Find<CheckBox>(form, "cbk_IO_Line" + line).Checked = value;
+            return Find<CheckBox>(form, "cbk_IO_Line" + line);
         }
 
         [Fact]
@@ -23,7 +22,7 @@ namespace Config.Tests
             {
                 for (int line = 1; line <= 16; line++)
                 {
-                    Assert.True(Find<CheckBox>(form, "cbk_IO_Line" + line).Checked);
+                    Assert.True(Line(form, line).Checked);
                 }
                 Assert.Equal("65535", form.txt_IO_Value.Text);
                 Assert.Equal("16", form.txt_Count.Text);
@@ -36,14 +35,14 @@ namespace Config.Tests
             using (frmBit form = new frmBit())
             {
                 form.UNCheckAll();
-                Tick(form, 1, true);
-                Tick(form, 9, true);
+                Line(form, 1).Checked = true;
+                Line(form, 9).Checked = true;
                 Assert.Equal("257", form.txt_IO_Value.Text);
                 Assert.Equal("2", form.txt_Count.Text);
-                Tick(form, 16, true);
+                Line(form, 16).Checked = true;
                 Assert.Equal("33025", form.txt_IO_Value.Text);
                 Assert.Equal("3", form.txt_Count.Text);
-                Tick(form, 1, false);
+                Line(form, 1).Checked = false;
                 Assert.Equal("33024", form.txt_IO_Value.Text);
                 Assert.Equal("2", form.txt_Count.Text);
             }
@@ -80,8 +79,8 @@ namespace Config.Tests
             {
                 form.Show();
                 form.UNCheckAll();
-                Tick(form, 1, true);
-                Tick(form, 9, true);
+                Line(form, 1).Checked = true;
+                Line(form, 9).Checked = true;
                 Find<Button>(form, "btn_IO_InvertSel").PerformClick();
                 Assert.Equal("65278", form.txt_IO_Value.Text);
                 Assert.Equal("14", form.txt_Count.Text);
@@ -96,7 +95,7 @@ namespace Config.Tests
             using (frmBit form = new frmBit())
             {
                 form.UNCheckAll();
-                Tick(form, 2, true);
+                Line(form, 2).Checked = true;
                 form.Shown += (sender, e) =>
                 {
                     Find<Button>(form, button).PerformClick();
