@@ -23,105 +23,105 @@ namespace Config
         /// <param name="e"></param>
         private void BitCheckChange(object sender, EventArgs e)
         {
-            // v collects lines 1-8 as the low byte, wv collects lines 9-16 before the shift, and
-            // wc counts the checked boxes. Every call starts from zero and recounts all sixteen
+            // lowByte collects lines 1-8, highByte collects lines 9-16 before the shift, and count
+            // is the number of checked boxes. Every call starts from zero and recounts all sixteen
             // boxes, so the displayed value never depends on which box fired the event.
-            uint v = 0;
-            uint wv = 0;
+            uint lowByte = 0;
+            uint highByte = 0;
             uint wi = 0;
-            uint wc = 0;
+            uint count = 0;
             if (this.cbk_IO_Line1.Checked)
             {
                 // Each Tag is parsed as a UInt16 on every change, so a non-numeric or negative Tag
                 // throws here. The high/low byte split relies on each group's Tags summing to at
                 // most 255.
-                v = v + Convert.ToUInt16(this.cbk_IO_Line1.Tag);
-                wc++;
+                lowByte = lowByte + Convert.ToUInt16(this.cbk_IO_Line1.Tag);
+                count++;
             }
             if (this.cbk_IO_Line2.Checked)
             {
-                v = v + Convert.ToUInt16(this.cbk_IO_Line2.Tag);
-                wc++;
+                lowByte = lowByte + Convert.ToUInt16(this.cbk_IO_Line2.Tag);
+                count++;
             }
             if (this.cbk_IO_Line3.Checked)
             {
-                v = v + Convert.ToUInt16(this.cbk_IO_Line3.Tag);
-                wc++;
+                lowByte = lowByte + Convert.ToUInt16(this.cbk_IO_Line3.Tag);
+                count++;
             }
             if (this.cbk_IO_Line4.Checked)
             {
-                v = v + Convert.ToUInt16(this.cbk_IO_Line4.Tag);
-                wc++;
+                lowByte = lowByte + Convert.ToUInt16(this.cbk_IO_Line4.Tag);
+                count++;
             }
             if (this.cbk_IO_Line5.Checked)
             {
-                v = v + Convert.ToUInt16(this.cbk_IO_Line5.Tag);
-                wc++;
+                lowByte = lowByte + Convert.ToUInt16(this.cbk_IO_Line5.Tag);
+                count++;
             }
             if (this.cbk_IO_Line6.Checked)
             {
-                v = v + Convert.ToUInt16(this.cbk_IO_Line6.Tag);
-                wc++;
+                lowByte = lowByte + Convert.ToUInt16(this.cbk_IO_Line6.Tag);
+                count++;
             }
             if (this.cbk_IO_Line7.Checked)
             {
-                v = v + Convert.ToUInt16(this.cbk_IO_Line7.Tag);
-                wc++;
+                lowByte = lowByte + Convert.ToUInt16(this.cbk_IO_Line7.Tag);
+                count++;
             }
             if (this.cbk_IO_Line8.Checked)
             {
-                v = v + Convert.ToUInt16(this.cbk_IO_Line8.Tag);
-                wc++;
+                lowByte = lowByte + Convert.ToUInt16(this.cbk_IO_Line8.Tag);
+                count++;
             }
             if (this.cbk_IO_Line9.Checked)
             {
-                wv = wv + Convert.ToUInt16(this.cbk_IO_Line9.Tag);
-                wc++;
+                highByte = highByte + Convert.ToUInt16(this.cbk_IO_Line9.Tag);
+                count++;
             }
             if (this.cbk_IO_Line10.Checked)
             {
-                wv = wv + Convert.ToUInt16(this.cbk_IO_Line10.Tag);
-                wc++;
+                highByte = highByte + Convert.ToUInt16(this.cbk_IO_Line10.Tag);
+                count++;
             }
             if (this.cbk_IO_Line11.Checked)
             {
-                wv = wv + Convert.ToUInt16(this.cbk_IO_Line11.Tag);
-                wc++;
+                highByte = highByte + Convert.ToUInt16(this.cbk_IO_Line11.Tag);
+                count++;
             }
             if (this.cbk_IO_Line12.Checked)
             {
-                wv = wv + Convert.ToUInt16(this.cbk_IO_Line12.Tag);
-                wc++;
+                highByte = highByte + Convert.ToUInt16(this.cbk_IO_Line12.Tag);
+                count++;
             }
             if (this.cbk_IO_Line13.Checked)
             {
-                wv = wv + Convert.ToUInt16(this.cbk_IO_Line13.Tag);
-                wc++;
+                highByte = highByte + Convert.ToUInt16(this.cbk_IO_Line13.Tag);
+                count++;
             }
             if (this.cbk_IO_Line14.Checked)
             {
-                wv = wv + Convert.ToUInt16(this.cbk_IO_Line14.Tag);
-                wc++;
+                highByte = highByte + Convert.ToUInt16(this.cbk_IO_Line14.Tag);
+                count++;
             }
             if (this.cbk_IO_Line15.Checked)
             {
-                wv = wv + Convert.ToUInt16(this.cbk_IO_Line15.Tag);
-                wc++;
+                highByte = highByte + Convert.ToUInt16(this.cbk_IO_Line15.Tag);
+                count++;
             }
             if (this.cbk_IO_Line16.Checked)
             {
-                wv = wv + Convert.ToUInt16(this.cbk_IO_Line16.Tag);
-                wc++;
+                highByte = highByte + Convert.ToUInt16(this.cbk_IO_Line16.Tag);
+                count++;
             }
-            // Lines 9-16 carry the same Tags as lines 1-8 (1, 2, 4 … 128), so wv is shifted into
-            // the high byte here. With only line 1 and line 9 checked, wi = (1 << 8) + 1 = 257.
-            wi = (wv << 8) + v;
+            // Lines 9-16 carry the same Tags as lines 1-8 (1, 2, 4 … 128), so highByte is shifted
+            // into place here. With only line 1 and line 9 checked, wi = (1 << 8) + 1 = 257.
+            wi = (highByte << 8) + lowByte;
             
                 
             // The mask is shown in decimal. All checked gives 65535 and none checked gives 0 with
             // a count of 0.
             this.txt_IO_Value.Text =  wi.ToString();
-            this.txt_Count.Text = wc.ToString() ;
+            this.txt_Count.Text = count.ToString() ;
         }
         /// <summary>
         /// 选择全部
