@@ -28,7 +28,6 @@ namespace Config
             // boxes, so the displayed value never depends on which box fired the event.
             uint lowByte = 0;
             uint highByte = 0;
-            uint wi = 0;
             uint count = 0;
             if (this.cbk_IO_Line1.Checked)
             {
@@ -114,14 +113,11 @@ namespace Config
                 count++;
             }
             // Lines 9-16 carry the same Tags as lines 1-8 (1, 2, 4 … 128), so highByte is shifted
-            // into place here. With only line 1 and line 9 checked, wi = (1 << 8) + 1 = 257.
-            wi = (highByte << 8) + lowByte;
-            
-                
-            // The mask is shown in decimal. All checked gives 65535 and none checked gives 0 with
-            // a count of 0.
-            this.txt_IO_Value.Text =  wi.ToString();
-            this.txt_Count.Text = count.ToString() ;
+            // into place here. With only line 1 and line 9 checked, the mask is (1 << 8) + 1 = 257.
+            // It is shown in decimal. All checked gives 65535 and none checked gives 0 with a count
+            // of 0.
+            this.txt_IO_Value.Text = ((highByte << 8) + lowByte).ToString();
+            this.txt_Count.Text = count.ToString();
         }
         /// <summary>
         /// 选择全部
